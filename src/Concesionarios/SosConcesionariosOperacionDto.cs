@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using Abp.Application.Services.Dto;
 using Peltafen.Compliance.Commons;
-using Peltafen.Compliance.Core.Shared;
 using Peltafen.Compliance.Dto;
 using Peltafen.Compliance.People;
 using Peltafen.Compliance.SosModule.Parametrization;

@@ -1,5 +1,3 @@
-using Peltafen.Compliance.Collections;
-
 namespace Peltafen.Compliance.SosModule.Universal
 {
     public class SosAperturacionOperacionCuentaPersonInfo

@@ -1,0 +1,6 @@
+namespace Peltafen.Compliance.Agent
+{
+    public class ScheduleBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Peltafen.Compliance.Alerts.Parametrization
+{
+    public class RuleConfigurationDto
+    {
+    }
+}

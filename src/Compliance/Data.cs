@@ -1,0 +1,6 @@
+namespace Peltafen.Compliance.Data
+{
+    public enum DataType
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Peltafen.Compliance.Parameterization.Dto.Geo
+{
+    public class CountryDto
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Peltafen.Compliance.RiskMatrix.Parametrization
+{
+    public class MatrixConfigurationDto
+    {
+    }
+}
