@@ -32,6 +32,11 @@ namespace Peltafen.Compliance.SosModule.Tests
             Assert.Throws<AbpValidationException>(() => AbpHost.Validate(service, nameof(ISosParametrizationApplicationService.CreateOrUpdateMoneda), new SosMonedaEditInput { Symbol = "$" }));
 
             AbpHost.Validate(service, createAcumulador, Acumulador(365, 5));
+            var firmantes = Enumerable.Range(1, 21).Select(i => (long)i).ToArray();
+            AbpHost.Validate(service, nameof(ISosParametrizationApplicationService.CreateOrUpdateAperturacionOperacionCuentaPerson), new SosAperturacionOperacionCuentaPersonConfigEditInput
+            {
+                Name = "Apertura", TipoFirmanteFilter = firmantes, SerializedTipoFirmanteFilter = "[" + string.Join(",", firmantes) + "]"
+            });
         }
     }
 }

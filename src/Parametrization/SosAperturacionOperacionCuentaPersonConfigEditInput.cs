@@ -19,7 +19,6 @@ namespace Peltafen.Compliance.SosModule.Parametrization
 
         public string SerializedTipoRelacionFilter { get; set; }
 
-        [MaxLength(50)]
         public string SerializedTipoFirmanteFilter { get; set; }
 
         public long[] TipoRelacionFilter { get; set; }
