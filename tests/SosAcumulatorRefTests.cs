@@ -1,4 +1,3 @@
-using System;
 using Peltafen.Compliance.SosModule.Universal;
 using Xunit;
 
@@ -25,12 +24,12 @@ namespace Peltafen.Compliance.SosModule.Tests
         }
 
         [Fact]
-        public void Comparing_with_null_throws()
+        public void A_ref_is_not_equal_to_null_or_to_another_type()
         {
             var add = new SosAcumulatorRef { AcumulatorId = "A1", Operation = SosAcumuladorOperationType.Add };
 
-            Assert.Throws<ArgumentNullException>(() => add.Equals(null));
-            Assert.Throws<ArgumentNullException>(() => add.Equals((object)"A1"));
+            Assert.False(add.Equals(null));
+            Assert.False(add.Equals((object)"A1"));
         }
     }
 }

@@ -15,8 +15,8 @@ namespace Peltafen.Compliance.SosModule.Universal
 
         public bool Equals(SosAcumulatorRef other)
         {
-            // Both sides go through NullValidation first, so comparing with a null ref reaches
-            // that check and never returns false quietly.
+            // A null ref is never equal to this one.
+            if (other is null) return false;
             this.NullValidation();
             other.NullValidation();
 
@@ -24,8 +24,7 @@ namespace Peltafen.Compliance.SosModule.Universal
         }
 
         /// <summary>
-        /// A non-matching object becomes null here and is then handled by the null check in the
-        /// typed Equals.
+        /// A non-matching object becomes null here, so the typed Equals returns false for it.
         /// </summary>
         public override bool Equals(object obj)
         {
